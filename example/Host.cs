@@ -1,0 +1,7 @@
+class Host
+{
+	static void Main()
+	{
+		RaveBDSReg.RaveBDSServices.IDERegister();
+	}
+}
