@@ -30,6 +30,7 @@ namespace RaveBDSReg
 				"Licensed", 
 				"Borland Edition (BE)"
 				);
+			raveBitmap.Dispose();
 			
 			// load the image used for the 24x24 icon in the splash screen
 
@@ -48,6 +49,7 @@ namespace RaveBDSReg
 				false, 
 				"", 
 				"");
+			raveBitmap.Dispose();
 		}
 
 	}
