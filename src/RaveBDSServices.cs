@@ -36,8 +36,8 @@ namespace RaveBDSReg
 
 			raveBitmap = (Bitmap)Image.FromStream(
 				Assembly.GetExecutingAssembly().GetManifestResourceStream("RaveBDSReg.Resources.Taldara.Rave.Logo24.bmp"));
-			// The 24x24 image needs its own transparency pass, because the flag set at line 19
-			// stays on the first bitmap only.
+			// The 24x24 image needs its own transparency pass, because the pass above
+			// changes the first bitmap only.
 			raveBitmap.MakeTransparent();
 
 			// retrieve the "Splash Screen" service from the IDE
