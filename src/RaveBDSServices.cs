@@ -9,12 +9,12 @@ namespace RaveBDSReg
 	{
 		public static void IDERegister()
 		{
-			// retrieve the "About" service from the IDE
 			Bitmap raveBitmap = (Bitmap)Image.FromStream(
 				Assembly.GetExecutingAssembly().GetManifestResourceStream("RaveBDSReg.Resources.Taldara.Rave.Logo48.bmp"));
 			// MakeTransparent with no color takes the bitmap's lower-left pixel as the transparent
 			// color, so that corner of the logo must hold the background color.
 			raveBitmap.MakeTransparent();
+			// retrieve the "About" service from the IDE
 			IOTAAboutBoxService about;
 
 			// The cast throws if the IDE returns a service that is not IOTAAboutBoxService.
